@@ -8,7 +8,7 @@ public class ActualizarTienda : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		
+		actualizartienda = this;
 	}
 	
 	
